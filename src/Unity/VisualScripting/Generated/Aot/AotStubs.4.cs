@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the stubs could be removed and take their references with them.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         #region UnityEngine.UIElements.UIAnimationClip
         /// <summary>

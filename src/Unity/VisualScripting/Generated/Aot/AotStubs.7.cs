@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
   /// stripped, and the operator and invoker code it references would go with it.
   /// </summary>
   [Preserve]
-  public class AotStubs
+  public partial class AotStubs
   {
     /// <summary>
     /// This stub lists only inequality for this type. The layout of the other stubs does not make

@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// inside it would go too.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub follows the same pattern. It names an engine operator directly, then names
