@@ -250,6 +250,8 @@ namespace UnityEngine
         public Vector3 extents => size * 0.5f;
         public Vector3 min => center - extents;
         public Vector3 max => center + extents;
+
+        public override string ToString() => $"Center: {center}, Extents: {extents}";
     }
 
     public struct LayerMask
