@@ -25,7 +25,7 @@ public static class Program
                 if (!Run(line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries)))
                     Console.WriteLine("Can't read: " + line);
             }
-            catch (Exception e) when (e is FormatException || e is ArgumentException || e is MissingMemberException || e is OverflowException)
+            catch (Exception e)
             {
                 Console.WriteLine("Can't read: " + line + " (" + e.Message + ")");
             }
