@@ -15,6 +15,8 @@ public static class Program
         Host.Reset(typeof(RunStats).Assembly);
         Scenes.Register();
         Host.LoadScene(args.Length > 0 ? string.Join(" ", args) : "Main Menu");
+        // The first frame runs before any input, as the scene is shown before a player can act.
+        Host.Frame();
 
         string line;
         while (!Host.QuitRequested && (line = Console.ReadLine()) != null)

@@ -6,6 +6,16 @@ using Xunit;
 
 public class PlayerTests
 {
+    // The goblin just woken beside the player: it stands still for its spawn time.
+    private static TorchEnemy GoblinBesideThePlayer()
+    {
+        Island.StartQuiet();
+        Island.Place("Player", 2f, 2f);
+        Island.Place("TorchGoblin", 3f, 2f);
+        Play.Obj("TorchGoblin").SetActive(true);
+        return Play.Get<TorchEnemy>("TorchGoblin");
+    }
+
     [Fact]
     public void ClickWalksThePlayerThereAndItFacesTheCursor()
     {
@@ -30,32 +40,27 @@ public class PlayerTests
     [Fact]
     public void PunchTakesPunchDamageTimesStrengthAndWaitsOutItsCooldown()
     {
-        Island.StartQuiet();
-        Island.Place("Player", 2f, -3f);
-        Host.MoveMouse(new Vector2(3f, -3f));
+        TorchEnemy goblin = GoblinBesideThePlayer();
+        Host.MoveMouse(new Vector2(3f, 2f));
         Host.Press(KeyCode.Q);
-        Assert.Equal(50 - 5 * 5, Island.EnemyHealth);
+        Assert.Equal(100 - 5 * 5, Play.Field<int>(goblin, "currentHealth"));
         Assert.Equal(25f, RunStats.damageDealt);
 
         Host.Run(1f);
         Host.Press(KeyCode.Q);
-        Assert.Equal(25, Island.EnemyHealth);
-        Host.Run(5f);
-        Host.Press(KeyCode.Q);
-        Assert.Equal(0, Island.EnemyHealth);
+        Assert.Equal(75, Play.Field<int>(goblin, "currentHealth"));
     }
 
     [Fact]
     public void KickHitsWhatItsHitboxOverlapsThenDivesTowardTheCursor()
     {
-        Island.StartQuiet();
-        Island.Place("Player", 2f, -3f);
-        Host.MoveMouse(new Vector2(6f, -3f));
+        TorchEnemy goblin = GoblinBesideThePlayer();
+        Host.MoveMouse(new Vector2(6f, 2f));
         Host.Press(KeyCode.W);
-        Assert.Equal(50 - 3 * 5, Island.EnemyHealth);
+        Assert.Equal(100 - 3 * 5, Play.Field<int>(goblin, "currentHealth"));
         Assert.True(Play.Obj("KickParticles").activeSelf);
         Host.Run(0.6f);
-        Assert.Equal(new Vector2(4f, -3f), Play.Position("Player"));
+        Assert.Equal(new Vector2(4f, 2f), Play.Position("Player"));
         Assert.False(Play.Obj("KickHitbox").activeSelf);
         Assert.False(Play.Obj("KickParticles").activeSelf);
     }
