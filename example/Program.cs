@@ -99,6 +99,9 @@ public static class Program
                     Console.WriteLine($"    {p.Name} = {Format(p.GetValue(c))}");
             }
         }
+        // Selected in the editor: its gizmos are drawn.
+        int gizmos = Host.DrawGizmos(go);
+        if (gizmos > 0) Console.WriteLine($"  gizmos: {gizmos} shapes");
     }
 
     private static string Format(object value)

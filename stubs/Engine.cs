@@ -73,13 +73,15 @@ namespace UnityEngine
         public static void Quit() => StandIn.Host.Quit();
     }
 
-    // Nothing is drawn here; the calls are taken so that gizmo methods run.
+    // Nothing is drawn here; the shapes are only counted, so that gizmo methods run.
     public static class Gizmos
     {
+        internal static int drawn;
+
         public static Color color { get; set; } = Color.white;
-        public static void DrawWireSphere(Vector3 center, float radius) { }
-        public static void DrawWireCube(Vector3 center, Vector3 size) { }
-        public static void DrawCube(Vector3 center, Vector3 size) { }
+        public static void DrawWireSphere(Vector3 center, float radius) => drawn++;
+        public static void DrawWireCube(Vector3 center, Vector3 size) => drawn++;
+        public static void DrawCube(Vector3 center, Vector3 size) => drawn++;
     }
 
     public class YieldInstruction { }

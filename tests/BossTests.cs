@@ -267,11 +267,13 @@ public class BossTests
     public void GizmoMethodsRunThroughTheStandIn()
     {
         Play.Start("Enemy island");
-        Host.DrawGizmos();
+        Assert.Equal(1, Host.DrawGizmos(Play.Obj("Boss")));
         Host.LoadScene("Island");
-        Object.Instantiate(Island.Player.tntPrefab, new Vector3(6f, 6f, 0f), Quaternion.identity);
         Host.Frame();
-        Host.DrawGizmos();
+        GameObject tnt = Object.Instantiate(Island.Player.tntPrefab, new Vector3(6f, 6f, 0f), Quaternion.identity);
+        Assert.Equal(1, Host.DrawGizmos(tnt));
+        // The area, then a cube for each blocked cell around the wall.
+        Assert.True(Host.DrawGizmos(Play.Obj("PathGrid")) > 100);
         Assert.Empty(Host.Errors);
     }
 }
