@@ -56,6 +56,7 @@ public static class Program
             case "call" when w.Length == 3:
                 GameObject target = Host.Find(w[1]);
                 if (target == null) Console.WriteLine("No object " + w[1]);
+                else if (!target.activeInHierarchy) Console.WriteLine(w[1] + " is hidden and can't be pressed");
                 else if (!Host.Call(target, w[2])) Console.WriteLine("No method " + w[2] + " on " + w[1]);
                 return true;
             case "set" when w.Length >= 4:
