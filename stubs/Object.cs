@@ -65,8 +65,6 @@ namespace UnityEngine
         public int layer;
         public Transform transform { get; }
 
-        public GameObject() : this("New Game Object") { }
-
         public GameObject(string name)
         {
             this.name = name;
@@ -74,8 +72,6 @@ namespace UnityEngine
             Attach(transform);
             StandIn.Host.Register(this);
         }
-
-        public GameObject gameObject => this;
 
         public bool activeSelf => active;
 
@@ -141,7 +137,6 @@ namespace UnityEngine
 
         public GameObject gameObject => go;
         public Transform transform => go.transform;
-        public string tag => go.tag;
 
         public override string name
         {

@@ -13,19 +13,13 @@ namespace UnityEngine
         public Quaternion localRotation { get; set; } = Quaternion.identity;
         public Vector3 localScale { get; set; } = Vector3.one;
 
-        public Transform parent
-        {
-            get => parentTransform;
-            set => SetParent(value);
-        }
+        public Transform parent => parentTransform;
 
         public int childCount => children.Count;
 
         public Transform GetChild(int index) => children[index];
 
-        public void SetParent(Transform newParent) => SetParent(newParent, true);
-
-        public void SetParent(Transform newParent, bool worldPositionStays)
+        public void SetParent(Transform newParent, bool worldPositionStays = true)
         {
             Vector3 worldPosition = position;
             Quaternion worldRotation = rotation;
