@@ -24,10 +24,12 @@ public static class Scenes
         GameObject camera = Camera(0f, 0f);
         Add<MenuCameraPan>(camera, ("pointA", pointA.transform), ("pointB", pointB.transform));
 
-        Add<TextMeshProUGUI>(Obj("Title", 0f, 2f), ("text", "Title"));
-        Add<MenuTitlePulse>(Find("Title"));
-        Add<TextMeshProUGUI>(Obj("Subtitle", 0f, 1f), ("text", "Subtitle"));
-        Add<TitlePulse>(Find("Subtitle"));
+        GameObject title = Obj("Title", 0f, 2f);
+        Add<TextMeshProUGUI>(title, ("text", "Title"));
+        Add<MenuTitlePulse>(title);
+        GameObject subtitle = Obj("Subtitle", 0f, 1f);
+        Add<TextMeshProUGUI>(subtitle, ("text", "Subtitle"));
+        Add<TitlePulse>(subtitle);
 
         CanvasGroup fade = Add<CanvasGroup>(Obj("Fade"));
         Add<MainMenuManager>(Obj("MainMenu"), ("gameSceneName", "Island"), ("fadeCanvasGroup", fade));
@@ -142,8 +144,9 @@ public static class Scenes
         Add<TextMeshProUGUI>(Obj("CoinText", 0f, 0f, hud));
         foreach (string key in new[] { "Q", "W", "E", "R" }) Add<Image>(Obj(key, 0f, 0f, hud));
         Add<TextMeshProUGUI>(Obj("HelperText", 0f, 0f, Obj("Helper", 0f, 0f, hud)));
-        Add<TextMeshProUGUI>(Obj("ShopMessage", 0f, 0f, hud));
-        Add<ShopMessageManager>(Find("ShopMessage"));
+        GameObject shopMessage = Obj("ShopMessage", 0f, 0f, hud);
+        Add<TextMeshProUGUI>(shopMessage);
+        Add<ShopMessageManager>(shopMessage);
         return hud;
     }
 
@@ -224,8 +227,9 @@ public static class Scenes
         GameObject info = Obj("InfoPanel", 0f, 0f, panel);
         Add<ShopInfo>(panel, ("infoPanel", info), ("itemNameText", Add<TextMeshProUGUI>(Obj("InfoName", 0f, 0f, info))),
             ("itemIcon", Add<Image>(Obj("InfoIcon", 0f, 0f, info))));
-        Add<TextMeshProUGUI>(Obj("ShopFeedback", 0f, 0f, panel));
-        Add<ShopFeedback>(Find("ShopFeedback", panel));
+        GameObject feedback = Obj("ShopFeedback", 0f, 0f, panel);
+        Add<TextMeshProUGUI>(feedback);
+        Add<ShopFeedback>(feedback);
 
         (string slot, string item, int price, bool outOfStock)[] stock =
         {
@@ -290,9 +294,8 @@ public static class Scenes
         return component;
     }
 
-    private static GameObject Find(string name, GameObject under = null)
+    private static GameObject Find(string name, GameObject under)
     {
-        if (under == null) return Host.LiveObjects().Find(o => o.name == name);
         for (int i = 0; i < under.transform.childCount; i++)
         {
             GameObject child = under.transform.GetChild(i).gameObject;

@@ -5,6 +5,14 @@ using Xunit;
 
 public class EnemyTests
 {
+    // A barrel as the boss summons it, with the boss itself out of the way.
+    private static GameObject BarrelOnTheEnemyIsland(float x, float y)
+    {
+        Play.Start("Enemy island");
+        Play.Obj("Boss").SetActive(false);
+        return Object.Instantiate(Play.Field<GameObject>(Play.Get<BossFight>("Boss"), "barrelPrefab"), new Vector3(x, y, 0f), Quaternion.identity);
+    }
+
     [Fact]
     public void TorchGoblinWaitsOutItsSpawnWalksAroundTheWallAndAttacksOnCooldown()
     {
@@ -151,9 +159,7 @@ public class EnemyTests
     [Fact]
     public void BarrelChasesLightsItsFuseAndExplodesOnThePlayer()
     {
-        Play.Start("Enemy island");
-        Play.Obj("Boss").SetActive(false);
-        GameObject barrel = Object.Instantiate(Play.Field<GameObject>(Play.Get<BossFight>("Boss"), "barrelPrefab"), new Vector3(4f, -8f, 0f), Quaternion.identity);
+        GameObject barrel = BarrelOnTheEnemyIsland(4f, -8f);
         Host.Run(0.4f);
         Assert.Equal(new Vector2(4f, -8f), (Vector2)barrel.transform.position);
         Host.Run(1.3f);
@@ -168,9 +174,7 @@ public class EnemyTests
     [Fact]
     public void BarrelKilledBeforeItsFuseDropsGold()
     {
-        Play.Start("Enemy island");
-        Play.Obj("Boss").SetActive(false);
-        GameObject barrel = Object.Instantiate(Play.Field<GameObject>(Play.Get<BossFight>("Boss"), "barrelPrefab"), new Vector3(0f, -4f, 0f), Quaternion.identity);
+        GameObject barrel = BarrelOnTheEnemyIsland(0f, -4f);
         Host.Run(0.6f);
         barrel.GetComponent<BarrelEnemy>().TakeDamage(120);
         Host.Run(2.5f);
