@@ -537,6 +537,13 @@ public class PlayerMovement : MonoBehaviour
             torchEnemy.TakeDamage(amount);
         }
 
+        // Check for BarrelEnemy
+        BarrelEnemy barrelEnemy = hit.GetComponent<BarrelEnemy>();
+        if (barrelEnemy != null)
+        {
+            barrelEnemy.TakeDamage(amount);
+        }
+
     }
 
     /// <summary>

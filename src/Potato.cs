@@ -13,7 +13,7 @@ public class Potato : MonoBehaviour
 
     /// <summary>
     /// Lookups use the parent chain, so hitting a child collider of an enemy still counts. Only the
-    /// first matching type, boss before Enemy before TorchEnemy, takes damage.
+    /// first matching type, boss before Enemy before TorchEnemy before BarrelEnemy, takes damage.
     /// </summary>
     private void OnTriggerEnter2D(Collider2D collision)
     {
@@ -39,6 +39,14 @@ public class Potato : MonoBehaviour
         if (torch != null)
         {
             torch.TakeDamage(potatoDamage);
+            Destroy(gameObject);
+            return;
+        }
+
+        BarrelEnemy barrel = collision.GetComponentInParent<BarrelEnemy>();
+        if (barrel != null)
+        {
+            barrel.TakeDamage(potatoDamage);
             Destroy(gameObject);
         }
     }

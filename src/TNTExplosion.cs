@@ -30,6 +30,7 @@ public class TNTExplosion : MonoBehaviour
         // Explode if TNT touches any enemy or boss
         if (collision.GetComponent<Enemy>() != null ||
             collision.GetComponent<TorchEnemy>() != null ||
+            collision.GetComponent<BarrelEnemy>() != null ||
             collision.GetComponent<BossFight>() != null)
         {
             Explode();
@@ -83,6 +84,13 @@ public class TNTExplosion : MonoBehaviour
             if (torchEnemy != null)
             {
                 torchEnemy.TakeDamage(explosionDamage);
+            }
+
+            // Apply damage to BarrelEnemy
+            BarrelEnemy barrelEnemy = hit.GetComponent<BarrelEnemy>();
+            if (barrelEnemy != null)
+            {
+                barrelEnemy.TakeDamage(explosionDamage);
             }
 
             // Apply physics blow force (if has Rigidbody2D)

@@ -174,9 +174,11 @@ public class EnemyTests
     [Fact]
     public void BarrelKilledBeforeItsFuseDropsGold()
     {
-        GameObject barrel = BarrelOnTheEnemyIsland(0f, -4f);
+        GameObject barrel = BarrelOnTheEnemyIsland(1f, -8f);
+        Play.Get<PlayerMovement>("Player").strength = 20;
+        Host.MoveMouse(new Vector2(3f, -8f));
         Host.Run(0.6f);
-        barrel.GetComponent<BarrelEnemy>().TakeDamage(120);
+        Host.Press(KeyCode.Q);
         Host.Run(2.5f);
         Assert.True(barrel == null);
         Assert.NotNull(Host.Find("Gold(Clone)"));
