@@ -21,7 +21,7 @@ namespace UnityEngine
     public class Animator : Behaviour
     {
         // Parameters are remembered by name; triggers stay set until something reads them.
-        private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
+        [System.NonSerialized] private readonly Dictionary<string, object> parameters = new Dictionary<string, object>();
 
         public void SetBool(string name, bool value) => parameters[name] = value;
 
