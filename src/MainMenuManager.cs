@@ -42,9 +42,7 @@ public class MainMenuManager : MonoBehaviour
         if (fadeCanvasGroup != null)
             yield return StartCoroutine(Fade(0f, 1f));
 
-        // The scene is loaded by a fixed name, so gameSceneName has no effect on which scene
-        // loads.
-        SceneManager.LoadScene("Island");
+        SceneManager.LoadScene(gameSceneName);
     }
 
     /// <summary>

@@ -73,11 +73,12 @@ public class TorchEnemy : MonoBehaviour
     }
 
     /// <summary>
-    /// Runs on every enable, so a re-enabled enemy replays the spawn delay and drops any path left
-    /// over from before.
+    /// Runs on every enable, so a re-enabled enemy comes back at full health, replays the spawn
+    /// delay and drops any path left over from before.
     /// </summary>
     void OnEnable()
     {
+        currentHealth = maxHealth;
         currentState = EnemyState.Spawning;
         spawnTimer = 0f;
         isAlive = true;

@@ -52,6 +52,13 @@ public class EnemyTests
         Assert.Equal(1, RunStats.torchKills);
         Assert.Equal(100f, RunStats.damageDealt);
         Assert.Equal(new Vector2(-8f, 0f), Play.Position("Gold(Clone)"));
+
+        // Enabled again, as a spawner would, it comes back at full health.
+        goblin.SetActive(true);
+        goblin.GetComponent<TorchEnemy>().TakeDamage(50);
+        Assert.True(goblin.activeSelf);
+        Assert.Equal(1, RunStats.torchKills);
+        Assert.Equal(150f, RunStats.damageDealt);
     }
 
     [Fact]

@@ -31,6 +31,13 @@ public class MenuTests
         Assert.True(fade.blocksRaycasts);
         Host.Run(0.6f);
         Assert.Equal("Island", Host.ActiveScene);
+
+        // The scene set in the inspector is the one that loads.
+        Play.Start("Main Menu");
+        Host.Set(Play.Get<MainMenuManager>("MainMenu"), "gameSceneName", "Tutorial");
+        Host.Call(Play.Obj("MainMenu"), "OnPlayPressed");
+        Host.Run(1.1f);
+        Assert.Equal("Tutorial", Host.ActiveScene);
     }
 
     [Fact]
