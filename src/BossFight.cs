@@ -10,7 +10,7 @@ public class BossFight : MonoBehaviour
 {
     public GameObject meteorite;
     public bool attacking;
-    public List<Func<IEnumerator>> listik = new List<Func<IEnumerator>>();
+    public List<Func<IEnumerator>> abilities = new List<Func<IEnumerator>>();
 
     [Header("References")]
     public GameObject player;
@@ -123,16 +123,16 @@ public class BossFight : MonoBehaviour
         // slamIndex is the list position of the slam entry, so CastAllLearned can tell slams apart
         // from other learned indices. The four abilities must keep this order, because the learned
         // indices in BossProgress refer to these positions.
-        slamIndex = listik.Count;
-        listik.Add(() => BodySlam(slamRadius, slamDamage));
-        listik.Add(() => FallingMeteorites(meteorCount));
-        listik.Add(FireBeams);
+        slamIndex = abilities.Count;
+        abilities.Add(() => BodySlam(slamRadius, slamDamage));
+        abilities.Add(() => FallingMeteorites(meteorCount));
+        abilities.Add(FireBeams);
         // The lambda reads barrelCount when it runs, not now, so it picks up the value set below
         // from the evolution level.
-        listik.Add(() => SummonBarrels(barrelCount));
+        abilities.Add(() => SummonBarrels(barrelCount));
 
         // Called after all abilities are added so BossProgress knows how many indices exist.
-        BossProgress.PrepareForEncounter(listik.Count);
+        BossProgress.PrepareForEncounter(abilities.Count);
 
         currentEvolution = BossProgress.evolution;
         // Health scales linearly with evolution: evolution 3 with baseHealth 200 gives 600 HP. If
@@ -199,7 +199,7 @@ public class BossFight : MonoBehaviour
                 continue;
             }
 
-            StartCoroutine(RunAndTrack(listik[ability]));
+            StartCoroutine(RunAndTrack(abilities[ability]));
         }
 
         if (slamCount > 0)

@@ -560,13 +560,13 @@ public class PlayerMovement : MonoBehaviour
             kickCol.enabled = true;
 
         var hits = new List<Collider2D>();
-        ContactFilter2D f = new ContactFilter2D();
+        ContactFilter2D filter = new ContactFilter2D();
         // NoFilter includes trigger colliders and every layer, so any overlapping enemy collider
         // counts.
-        f.NoFilter();
+        filter.NoFilter();
         if (kickCol != null)
         {
-            Physics2D.OverlapCollider(kickCol, f, hits);
+            Physics2D.OverlapCollider(kickCol, filter, hits);
             foreach (var h in hits)
                 DamageEnemies(h, kickDamage * strength);
         }
@@ -604,13 +604,13 @@ public class PlayerMovement : MonoBehaviour
             punchCol.enabled = true;
 
         var hits = new List<Collider2D>();
-        ContactFilter2D f = new ContactFilter2D();
+        ContactFilter2D filter = new ContactFilter2D();
         // Only useTriggers is set here, so unlike the kick filter no layer or depth filtering is
         // applied.
-        f.useTriggers = true;
+        filter.useTriggers = true;
         if (punchCol != null)
         {
-            Physics2D.OverlapCollider(punchCol, f, hits);
+            Physics2D.OverlapCollider(punchCol, filter, hits);
             foreach (var h in hits)
                 DamageEnemies(h, punchDamage * strength);
         }
