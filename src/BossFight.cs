@@ -538,7 +538,7 @@ public class BossFight : MonoBehaviour
 
     private bool IsPlayerInBeams(Vector3 origin, float rootAngle)
     {
-        Vector2 toPlayer = (Vector2)(player.transform.position - origin);
+        Vector2 toPlayer = player.transform.position - origin;
         float halfWidth = beamHitWidth * 0.5f;
 
         for (int beam = 0; beam < beamCount; beam++)

@@ -174,7 +174,7 @@ public class PathGrid : MonoBehaviour
             int cx = current % width;
             int cy = current / width;
 
-            for (int d = 0; d < 8; d++)
+            for (int d = 0; d < DirX.Length; d++)
             {
                 int nx = cx + DirX[d];
                 int ny = cy + DirY[d];
