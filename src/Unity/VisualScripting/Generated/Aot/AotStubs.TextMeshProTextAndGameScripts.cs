@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The typed overload and the InvokerBase entry below are separate methods, so both are
             // called to keep each of them reachable.
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // is distinct from the one the comparison stubs keep.
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -82,7 +82,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -214,7 +214,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -316,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -346,7 +346,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -361,7 +361,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -391,7 +391,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -435,7 +435,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -479,7 +479,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -493,7 +493,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -537,7 +537,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -552,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -567,7 +567,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -581,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -596,7 +596,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -611,7 +611,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -625,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -640,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -655,7 +655,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -669,7 +669,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -699,7 +699,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -728,7 +728,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -743,7 +743,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -757,7 +757,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -772,7 +772,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -787,7 +787,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -801,7 +801,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -816,7 +816,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -831,7 +831,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -845,7 +845,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -860,7 +860,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -875,7 +875,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a, _b);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
 
         /// <summary>
@@ -890,7 +890,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, _a);
-            ((InvokerBase)invoker0).Invoke(null);
+            invoker0.Invoke(null);
         }
     }
 }
