@@ -13,11 +13,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object because these operators are declared on that base type and
             // inherited, so every stub below reaches the same base operator whatever type its name
             // carries.
-            UnityEngine.Object __A__ = null;
+            UnityEngine.Object value = null;
             // Assigning a UnityEngine.Object to bool binds to the engine's implicit conversion,
             // and that static reference is what keeps the conversion in the build. The conversion
             // reports false for a null or destroyed object, so it is not a plain reference check.
-            bool res = __A__;
+            bool res = value;
             // Naming the closed type StaticFunctionInvoker<UnityEngine.Object, bool> makes an
             // ahead-of-time compiler emit code for this exact instantiation, which cannot be
             // produced later on a platform without runtime code generation. The null argument
@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // Calling Invoke with a typed operand pulls the invoke path for these type arguments
             // into the build as well, not just the constructor.
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             // The call with only a target covers the second call form, so both forms exist in
             // compiled code.
             invoker.Invoke(null);
@@ -37,16 +37,16 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RuntimeAnimatorController_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // Both operands are typed UnityEngine.Object so == binds to the engine overload rather
             // than to reference equality on object.
-            bool res = __A__ == __B__;
+            bool res = left == right;
             // Two operands and a bool result make a different closed generic type from the
             // truth-test invoker, so it needs its own construction.
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Operands go in the operator's parameter order, left then right.
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -56,13 +56,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_RuntimeAnimatorController_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
             // With two null operands this yields false, but as above only the binding to the
             // engine operator matters.
-            bool res = __A__ != __B__;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -75,30 +75,30 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Still UnityEngine.Object, because the constraint inherits these operators rather
             // than declaring its own.
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_AimConstraint_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_AimConstraint_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -108,30 +108,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_PositionConstraint_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_PositionConstraint_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_PositionConstraint_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -140,30 +140,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_RotationConstraint_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_RotationConstraint_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_RotationConstraint_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -172,30 +172,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_ScaleConstraint_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_ScaleConstraint_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_ScaleConstraint_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -204,30 +204,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_LookAtConstraint_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_LookAtConstraint_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_LookAtConstraint_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -236,30 +236,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_ParentConstraint_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_ParentConstraint_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Animations_ParentConstraint_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -269,30 +269,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasGroup_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasGroup_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasGroup_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -301,30 +301,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasRenderer_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasRenderer_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_CanvasRenderer_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -333,30 +333,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Canvas_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Canvas_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Canvas_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -366,30 +366,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_FilterFunctionDefinition_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_FilterFunctionDefinition_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_FilterFunctionDefinition_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -398,30 +398,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelInputConfiguration_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelInputConfiguration_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelInputConfiguration_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -430,30 +430,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelSettings_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelSettings_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -462,30 +462,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_UIDocument_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -494,30 +494,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelRenderer_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelRenderer_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelRenderer_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -526,30 +526,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_UIRenderer_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_UIRenderer_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -558,30 +558,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_StyleSheet_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -590,30 +590,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         /// <summary>
@@ -622,30 +622,30 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
-            UnityEngine.Object __A__ = null;
-            bool res = __A__;
+            UnityEngine.Object value = null;
+            bool res = value;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__);
+            invoker.Invoke(null, value);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Equality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ == __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left == right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_UIElements_PanelTextSettings_op_Inequality()
         {
-            UnityEngine.Object __A__ = null;
-            UnityEngine.Object __B__ = null;
-            bool res = __A__ != __B__;
+            UnityEngine.Object left = null;
+            UnityEngine.Object right = null;
+            bool res = left != right;
             var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker.Invoke(null, __A__, __B__);
+            invoker.Invoke(null, left, right);
             invoker.Invoke(null);
         }
     }
