@@ -31,18 +31,18 @@ namespace Unity.VisualScripting.Generated.Aot
             // Equality stubs therefore reference the same operator, and the type name in the
             // method name only groups the stubs. Unity's == also reports a destroyed object as
             // equal to null, which is the behaviour graphs get through this operator.
-            bool gen = obj == obj2;
+            bool result = obj == obj2;
 
             // The type arguments <Object, Object, bool> must match the operator's signature of two
             // operands and a bool result. If they are changed, the instantiation the graph looks
             // up will no longer be the one that gets compiled.
-            StaticFunctionInvoker<Object, Object, bool> gen1 = new StaticFunctionInvoker<Object, Object, bool>(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
             // This call names the Invoke overload that takes the target and two arguments.
-            gen1.Invoke(null, obj, obj2);
+            invoker.Invoke(null, obj, obj2);
             // This call names the Invoke overload that takes only the target. Keeping both calls
             // roots both overloads, so whichever one the graph runtime uses is present in the
             // build.
-            gen1.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -52,11 +52,11 @@ namespace Unity.VisualScripting.Generated.Aot
             Object obj2 = default(Object);
             // This is the same pattern as the Equality stub, for the != operator, which is a
             // separate method on UnityEngine.Object and needs its own reference.
-            bool gen3 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen4 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen4.Invoke(null, obj, obj2);
-            gen4.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -70,17 +70,17 @@ namespace Unity.VisualScripting.Generated.Aot
             Object obj = default(Object);
             // The explicit cast calls the same conversion operator that an implicit use would
             // call, so it is enough to keep that operator in the build.
-            bool gen5 = (bool)obj;
+            bool result = (bool)obj;
 
             // The conversion takes one parameter, so this invoker has two type arguments, the
             // operand and the result, instead of three.
-            StaticFunctionInvoker<Object, bool> gen6 = new StaticFunctionInvoker<Object, bool>(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
             // This names the Invoke overload with the target and one argument, matching the
             // conversion's single operand.
-            gen6.Invoke(null, obj);
+            invoker.Invoke(null, obj);
             // This names the target-only Invoke overload, so both overloads are kept, as in the
             // comparison stubs.
-            gen6.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -91,11 +91,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // The Fireball stubs repeat the EnemyThrow ones. Because every stub works on
             // UnityEngine.Object, removing one group alone does not remove an operator that
             // another group still references.
-            bool gen7 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen8 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen8.Invoke(null, obj, obj2);
-            gen8.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -103,11 +103,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen9 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen10 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen10.Invoke(null, obj, obj2);
-            gen10.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -119,11 +119,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void GameOverStats_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen11 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen12 = new StaticFunctionInvoker<Object, bool>(null);
-            gen12.Invoke(null, obj);
-            gen12.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -131,11 +131,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen13 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen14 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen14.Invoke(null, obj, obj2);
-            gen14.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -143,11 +143,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen15 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen16 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen16.Invoke(null, obj, obj2);
-            gen16.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -158,11 +158,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ItemSO_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen17 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen18 = new StaticFunctionInvoker<Object, bool>(null);
-            gen18.Invoke(null, obj);
-            gen18.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -170,11 +170,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen19 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen20 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen20.Invoke(null, obj, obj2);
-            gen20.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -182,22 +182,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen21 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen22 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen22.Invoke(null, obj, obj2);
-            gen22.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ShopInfo_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen23 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen24 = new StaticFunctionInvoker<Object, bool>(null);
-            gen24.Invoke(null, obj);
-            gen24.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -205,11 +205,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen25 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen26 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen26.Invoke(null, obj, obj2);
-            gen26.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -217,22 +217,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen27 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen28 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen28.Invoke(null, obj, obj2);
-            gen28.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ShopManager_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen29 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen30 = new StaticFunctionInvoker<Object, bool>(null);
-            gen30.Invoke(null, obj);
-            gen30.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -240,11 +240,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen31 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen32 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen32.Invoke(null, obj, obj2);
-            gen32.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -252,22 +252,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen33 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen34 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen34.Invoke(null, obj, obj2);
-            gen34.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ShopScript_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen35 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen36 = new StaticFunctionInvoker<Object, bool>(null);
-            gen36.Invoke(null, obj);
-            gen36.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -275,11 +275,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen37 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen38 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen38.Invoke(null, obj, obj2);
-            gen38.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -287,22 +287,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen39 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen40 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen40.Invoke(null, obj, obj2);
-            gen40.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ShopTrigger_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen41 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen42 = new StaticFunctionInvoker<Object, bool>(null);
-            gen42.Invoke(null, obj);
-            gen42.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -310,11 +310,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen43 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen44 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen44.Invoke(null, obj, obj2);
-            gen44.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -322,22 +322,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen45 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen46 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen46.Invoke(null, obj, obj2);
-            gen46.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void MainMenuManager_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen47 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen48 = new StaticFunctionInvoker<Object, bool>(null);
-            gen48.Invoke(null, obj);
-            gen48.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -345,11 +345,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen49 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen50 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen50.Invoke(null, obj, obj2);
-            gen50.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -357,22 +357,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen51 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen52 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen52.Invoke(null, obj, obj2);
-            gen52.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void MenuCameraPan_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen53 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen54 = new StaticFunctionInvoker<Object, bool>(null);
-            gen54.Invoke(null, obj);
-            gen54.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -380,11 +380,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen55 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen56 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen56.Invoke(null, obj, obj2);
-            gen56.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -392,22 +392,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen57 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen58 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen58.Invoke(null, obj, obj2);
-            gen58.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void MenuTitlePulse_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen59 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen60 = new StaticFunctionInvoker<Object, bool>(null);
-            gen60.Invoke(null, obj);
-            gen60.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -415,11 +415,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen61 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen62 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen62.Invoke(null, obj, obj2);
-            gen62.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -427,22 +427,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen63 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen64 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen64.Invoke(null, obj, obj2);
-            gen64.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void Meteorite_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen65 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen66 = new StaticFunctionInvoker<Object, bool>(null);
-            gen66.Invoke(null, obj);
-            gen66.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -450,11 +450,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen67 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen68 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen68.Invoke(null, obj, obj2);
-            gen68.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -462,11 +462,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen69 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen70 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen70.Invoke(null, obj, obj2);
-            gen70.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -477,11 +477,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PathGrid_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen71 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen72 = new StaticFunctionInvoker<Object, bool>(null);
-            gen72.Invoke(null, obj);
-            gen72.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -489,11 +489,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen73 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen74 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen74.Invoke(null, obj, obj2);
-            gen74.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -501,22 +501,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen75 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen76 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen76.Invoke(null, obj, obj2);
-            gen76.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerCoins_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen77 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen78 = new StaticFunctionInvoker<Object, bool>(null);
-            gen78.Invoke(null, obj);
-            gen78.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -524,11 +524,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen79 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen80 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen80.Invoke(null, obj, obj2);
-            gen80.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -536,22 +536,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen81 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen82 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen82.Invoke(null, obj, obj2);
-            gen82.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerHealth_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen83 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen84 = new StaticFunctionInvoker<Object, bool>(null);
-            gen84.Invoke(null, obj);
-            gen84.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -559,11 +559,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen85 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen86 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen86.Invoke(null, obj, obj2);
-            gen86.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -571,22 +571,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen87 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen88 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen88.Invoke(null, obj, obj2);
-            gen88.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void PlayerMovement_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen89 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen90 = new StaticFunctionInvoker<Object, bool>(null);
-            gen90.Invoke(null, obj);
-            gen90.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -594,11 +594,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen91 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen92 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen92.Invoke(null, obj, obj2);
-            gen92.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -606,11 +606,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen93 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen94 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen94.Invoke(null, obj, obj2);
-            gen94.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -621,11 +621,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Potato_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen95 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen96 = new StaticFunctionInvoker<Object, bool>(null);
-            gen96.Invoke(null, obj);
-            gen96.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -633,11 +633,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen97 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen98 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen98.Invoke(null, obj, obj2);
-            gen98.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -645,22 +645,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen99 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen100 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen100.Invoke(null, obj, obj2);
-            gen100.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ShopFeedback_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen101 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen102 = new StaticFunctionInvoker<Object, bool>(null);
-            gen102.Invoke(null, obj);
-            gen102.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -668,11 +668,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen103 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen104 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen104.Invoke(null, obj, obj2);
-            gen104.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -680,22 +680,22 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen105 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen106 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen106.Invoke(null, obj, obj2);
-            gen106.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
         public static void ShopMessageManager_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen107 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen108 = new StaticFunctionInvoker<Object, bool>(null);
-            gen108.Invoke(null, obj);
-            gen108.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -703,11 +703,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen109 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen110 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen110.Invoke(null, obj, obj2);
-            gen110.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -715,11 +715,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen111 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen112 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen112.Invoke(null, obj, obj2);
-            gen112.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -729,11 +729,11 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TNTExplosion_op_Implicit()
         {
             Object obj = default(Object);
-            bool gen113 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen114 = new StaticFunctionInvoker<Object, bool>(null);
-            gen114.Invoke(null, obj);
-            gen114.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -741,11 +741,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen115 = obj == obj2;
+            bool result = obj == obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen116 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen116.Invoke(null, obj, obj2);
-            gen116.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -753,11 +753,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Object obj = default(Object);
             Object obj2 = default(Object);
-            bool gen117 = obj != obj2;
+            bool result = obj != obj2;
 
-            StaticFunctionInvoker<Object, Object, bool> gen118 = new StaticFunctionInvoker<Object, Object, bool>(null);
-            gen118.Invoke(null, obj, obj2);
-            gen118.Invoke(null);
+            StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -772,11 +772,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // As in every stub, the result local is assigned and never read. Only the reference to
             // the operator matters, so these locals must not be turned into something that would
             // be evaluated for its value.
-            bool gen119 = (bool)obj;
+            bool result = (bool)obj;
 
-            StaticFunctionInvoker<Object, bool> gen120 = new StaticFunctionInvoker<Object, bool>(null);
-            gen120.Invoke(null, obj);
-            gen120.Invoke(null);
+            StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
     }
 }
