@@ -26,12 +26,12 @@ namespace Unity.VisualScripting.Generated.Aot
             // UnityEngine.Object, not AudioMixer. A closed generic type must already exist when an
             // AOT build is made, so changing them leaves the instantiation the graph asks for
             // ungenerated.
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
             // Both Invoke overloads are named so that each gets compiled for this instantiation.
             // Calling it would fail on the null invoker, which is harmless only because this
             // method never runs.
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -47,9 +47,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The two-argument invoker is closed over UnityEngine.Object twice, matching the
             // declared signature of the == operator. That holds whichever subclass the locals are
             // typed as.
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -58,9 +58,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Audio.AudioMixer obj = null;
             UnityEngine.Audio.AudioMixer obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -73,9 +73,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Audio.AudioMixerGroup obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -84,9 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Audio.AudioMixerGroup obj = null;
             UnityEngine.Audio.AudioMixerGroup obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Audio.AudioMixerGroup obj = null;
             UnityEngine.Audio.AudioMixerGroup obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Audio.AudioMixerSnapshot obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -117,9 +117,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Audio.AudioMixerSnapshot obj = null;
             UnityEngine.Audio.AudioMixerSnapshot obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Audio.AudioMixerSnapshot obj = null;
             UnityEngine.Audio.AudioMixerSnapshot obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is closed over RaycastHit2D itself, not UnityEngine.Object, because the
             // operator is declared on the struct. Value-type generic instantiations cannot share
             // code, so this one is needed most in an AOT build.
-            var obj = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, Boolean>(null);
-            obj.Invoke(null, val);
-            obj.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, Boolean>(null);
+            invoker.Invoke(null, val);
+            invoker.Invoke(null);
         }
 
 
@@ -165,9 +165,9 @@ namespace Unity.VisualScripting.Generated.Aot
             _ = (bool)obj;
             // This is the same Object/Boolean instantiation as the audio stubs. Repeating it costs
             // nothing and keeps each stub able to stand alone.
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -176,9 +176,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Rigidbody2D obj = null;
             UnityEngine.Rigidbody2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -187,9 +187,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Rigidbody2D obj = null;
             UnityEngine.Rigidbody2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -198,9 +198,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Collider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -209,9 +209,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Collider2D obj = null;
             UnityEngine.Collider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -220,9 +220,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Collider2D obj = null;
             UnityEngine.Collider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -235,9 +235,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.CustomCollider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CustomCollider2D obj = null;
             UnityEngine.CustomCollider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -257,9 +257,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CustomCollider2D obj = null;
             UnityEngine.CustomCollider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -268,9 +268,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.CircleCollider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -279,9 +279,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CircleCollider2D obj = null;
             UnityEngine.CircleCollider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -290,9 +290,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CircleCollider2D obj = null;
             UnityEngine.CircleCollider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.CapsuleCollider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -312,9 +312,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CapsuleCollider2D obj = null;
             UnityEngine.CapsuleCollider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -323,9 +323,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CapsuleCollider2D obj = null;
             UnityEngine.CapsuleCollider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -334,9 +334,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.EdgeCollider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -345,9 +345,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.EdgeCollider2D obj = null;
             UnityEngine.EdgeCollider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -356,9 +356,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.EdgeCollider2D obj = null;
             UnityEngine.EdgeCollider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -367,9 +367,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.BoxCollider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -378,9 +378,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.BoxCollider2D obj = null;
             UnityEngine.BoxCollider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -389,9 +389,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.BoxCollider2D obj = null;
             UnityEngine.BoxCollider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -400,9 +400,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.PolygonCollider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -411,9 +411,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.PolygonCollider2D obj = null;
             UnityEngine.PolygonCollider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -422,9 +422,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.PolygonCollider2D obj = null;
             UnityEngine.PolygonCollider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -433,9 +433,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.CompositeCollider2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -444,9 +444,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CompositeCollider2D obj = null;
             UnityEngine.CompositeCollider2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.CompositeCollider2D obj = null;
             UnityEngine.CompositeCollider2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -470,9 +470,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Joint2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -481,9 +481,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Joint2D obj = null;
             UnityEngine.Joint2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -492,9 +492,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Joint2D obj = null;
             UnityEngine.Joint2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -503,9 +503,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.AnchoredJoint2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -514,9 +514,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.AnchoredJoint2D obj = null;
             UnityEngine.AnchoredJoint2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -525,9 +525,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.AnchoredJoint2D obj = null;
             UnityEngine.AnchoredJoint2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.SpringJoint2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -547,9 +547,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.SpringJoint2D obj = null;
             UnityEngine.SpringJoint2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -558,9 +558,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.SpringJoint2D obj = null;
             UnityEngine.SpringJoint2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.DistanceJoint2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.DistanceJoint2D obj = null;
             UnityEngine.DistanceJoint2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -591,9 +591,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.DistanceJoint2D obj = null;
             UnityEngine.DistanceJoint2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -602,9 +602,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.FrictionJoint2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -613,9 +613,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.FrictionJoint2D obj = null;
             UnityEngine.FrictionJoint2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -624,9 +624,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.FrictionJoint2D obj = null;
             UnityEngine.FrictionJoint2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -635,9 +635,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.HingeJoint2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -646,9 +646,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.HingeJoint2D obj = null;
             UnityEngine.HingeJoint2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -657,9 +657,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.HingeJoint2D obj = null;
             UnityEngine.HingeJoint2D obj2 = null;
             _ = obj != obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
@@ -672,9 +672,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.RelativeJoint2D obj = null;
             _ = (bool)obj;
-            var obj2 = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
-            obj2.Invoke(null, obj);
-            obj2.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -683,9 +683,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.RelativeJoint2D obj = null;
             UnityEngine.RelativeJoint2D obj2 = null;
             _ = obj == obj2;
-            var obj3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
-            obj3.Invoke(null, obj, obj2);
-            obj3.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, Boolean>(null);
+            invoker.Invoke(null, obj, obj2);
+            invoker.Invoke(null);
         }
 
 
