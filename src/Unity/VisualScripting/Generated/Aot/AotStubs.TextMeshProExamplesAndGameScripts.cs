@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both locals are declared as UnityEngine.Object, so this binds to
             // UnityEngine.Object's overloaded ==. That overload treats a destroyed object as equal
             // to null. Two nulls compare true, so the line does not throw.
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // This names the closed generic StaticFunctionInvoker with two UnityEngine.Object
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object value2 = null;
             // This binds to UnityEngine.Object's != for the same reason as the == above, since the
             // locals carry the base type.
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -67,7 +67,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast syntax selects UnityEngine.Object's implicit bool conversion. It gives
             // false for null and for a destroyed object, and true only while the object still
             // exists.
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // This names the single-argument instantiation with a UnityEngine.Object argument and
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -117,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void HealthBar_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -129,7 +129,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -141,7 +141,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void loseButton_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -180,7 +180,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -191,7 +191,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void teleport_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -203,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ChatController_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -243,7 +243,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -255,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -266,7 +266,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DropdownSample_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -278,7 +278,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -301,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EnvMapAnimator_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -313,7 +313,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -340,7 +340,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_DigitValidator_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -352,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -375,7 +375,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PhoneNumberValidator_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -387,7 +387,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_TextEventHandler_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -422,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -449,7 +449,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -461,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -484,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark01_UGUI_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -496,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -508,7 +508,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark02_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -543,7 +543,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -554,7 +554,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark03_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_Benchmark04_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_CameraController_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -636,7 +636,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -648,7 +648,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -659,7 +659,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_ObjectSpin_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -671,7 +671,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -683,7 +683,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -694,7 +694,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_ShaderPropAnimator_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -706,7 +706,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -718,7 +718,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 != value2;
+            bool result = value1 != value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
@@ -729,7 +729,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_Examples_SimpleScript_op_Implicit()
         {
             UnityEngine.Object value = null;
-            bool flag = (bool)value;
+            bool result = (bool)value;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             func.Invoke(null, value);
@@ -741,7 +741,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object value1 = null;
             UnityEngine.Object value2 = null;
-            bool num = value1 == value2;
+            bool result = value1 == value2;
             //method
             var func = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             func.Invoke(null, value1, value2);
